@@ -1,0 +1,14 @@
+using UnityEngine;
+
+namespace Utilities
+{
+    public class AudioManager
+    {
+        public static AudioManager Instance { get; } = new AudioManager();
+
+        public void PlaySE(AudioClip clip)
+        {
+            AudioSource.PlayClipAtPoint(clip, default);
+        }
+    }
+}
